@@ -162,9 +162,7 @@ namespace SYRIVO.Sdk.WhiteLabelAuthenticationCapability
 
 			// This is the caller's own collection, not a copy; changing it from another thread
 			// before the call completes changes what is sent.
-			Collection<UserAttribute> userattributesCollection = userattributes;
-			
-			this.whiteLabelAuthenticationService.addUserAttributes(userName, userattributesCollection);
+			this.whiteLabelAuthenticationService.addUserAttributes(userName, userattributes);
 		}
 
 
@@ -247,9 +245,7 @@ namespace SYRIVO.Sdk.WhiteLabelAuthenticationCapability
             ParameterValidation.ValidateCollectionAndElements("attributenames", attributenames);
 
 			// Passed through by reference, as with the attribute list above.
-			Collection<string> attributenamesCollection = attributenames;
-			
-			this.whiteLabelAuthenticationService.removeUserAttributes(userName, attributenamesCollection);
+			this.whiteLabelAuthenticationService.removeUserAttributes(userName, attributenames);
 		}
 
 		/// <summary>
@@ -403,9 +399,7 @@ namespace SYRIVO.Sdk.WhiteLabelAuthenticationCapability
             // The whole list is rejected if it or any entry is null, so no partial add is sent.
             ParameterValidation.ValidateCollectionAndElements("usernames", usernames);
 
-			Collection<string> usernamesCollection = usernames;
-			
-			this.whiteLabelAuthenticationService.addUsersToGroup(groupName, usernamesCollection);
+			this.whiteLabelAuthenticationService.addUsersToGroup(groupName, usernames);
 		}
 	
 		/// <summary>
@@ -424,9 +418,7 @@ namespace SYRIVO.Sdk.WhiteLabelAuthenticationCapability
             // Same rule as adding: the list and every name in it must pass validation first.
             ParameterValidation.ValidateCollectionAndElements("usernames", usernames);
 
-			Collection<string> usernamesCollection = usernames;
-	
-			this.whiteLabelAuthenticationService.removeUsersFromGroup(groupName, usernamesCollection);
+			this.whiteLabelAuthenticationService.removeUsersFromGroup(groupName, usernames);
 		}
 
 			
