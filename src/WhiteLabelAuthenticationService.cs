@@ -87,7 +87,7 @@ namespace SYRIVO.Sdk.WhiteLabelAuthenticationCapability
                 throw ExceptionResolver.Instance.DeriveException(ex);
             }
 
-            return ((object)(results[0]));
+            return results[0];
         }
         
         /// <remarks/>
