@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace SYRIVO.Sdk.WhiteLabelAuthenticationCapability
 {
 	/// <summary>
-	/// This class represents the resulsts for GetUser
+	/// This class represents the results for GetUser
 	/// </summary>
 	public class User
 	{

@@ -24,7 +24,7 @@ namespace SYRIVO.Sdk.WhiteLabelAuthenticationCapability
 		{
             // The proxy is created once per manager, not per call, so settings applied to it here
             // or later carry over to every method below.
-            whiteLabelAuthenticationService = new WhiteLabelAuthenticationService();
+            this.whiteLabelAuthenticationService = new WhiteLabelAuthenticationService();
 		}
 
         /// <summary>
@@ -216,9 +216,8 @@ namespace SYRIVO.Sdk.WhiteLabelAuthenticationCapability
 			// Built from the two strings so callers need not construct a UserAttribute themselves;
 			// it is always sent as a list of one.
 			UserAttribute userAttribute = new UserAttribute();
-			
-				userAttribute.AttributeName = attributeName;
-				userAttribute.AttributeValue = attributeValue;
+			userAttribute.AttributeName = attributeName;
+			userAttribute.AttributeValue = attributeValue;
 			
 			Collection<UserAttribute> userAttributeCollection = new Collection<UserAttribute>();
 			userAttributeCollection.Add(userAttribute);
